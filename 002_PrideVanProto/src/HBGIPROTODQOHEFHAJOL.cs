@@ -29,7 +29,7 @@ namespace PrideVan.Proto {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in BH3Reflection's descriptor list. The three
       // messages here use 1123, 1124 and 1125 in declaration order.
-      get { return global::BH3Reflection.Descriptor.MessageTypes[1123]; }
+      get { return global::PrideVan.Proto.BH3Reflection.Descriptor.MessageTypes[1123]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -272,7 +272,7 @@ namespace PrideVan.Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::BH3Reflection.Descriptor.MessageTypes[1124]; }
+      get { return global::PrideVan.Proto.BH3Reflection.Descriptor.MessageTypes[1124]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -470,7 +470,7 @@ namespace PrideVan.Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::BH3Reflection.Descriptor.MessageTypes[1125]; }
+      get { return global::PrideVan.Proto.BH3Reflection.Descriptor.MessageTypes[1125]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

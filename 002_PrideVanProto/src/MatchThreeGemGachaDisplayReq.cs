@@ -60,7 +60,6 @@ public sealed class MatchThreeGemGachaDisplayReq : pb::IMessage<MatchThreeGemGac
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int ActivityIdFieldNumber = 1;
   private uint activityId_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

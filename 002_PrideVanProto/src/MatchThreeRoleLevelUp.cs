@@ -67,7 +67,6 @@ public sealed class MatchThreeRoleLevelUpReq : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int ActivityIdFieldNumber = 1;
   private uint activityId_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -80,7 +79,6 @@ public sealed class MatchThreeRoleLevelUpReq : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int RoleIdFieldNumber = 2;
   private uint roleId_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -93,7 +91,6 @@ public sealed class MatchThreeRoleLevelUpReq : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int TargetLevelFieldNumber = 3;
   private uint targetLevel_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -305,7 +302,6 @@ public sealed class MatchThreeRoleLevelUpRsp : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int RetcodeFieldNumber = 1;
   /// <summary>
   /// Starts at Succ, the zero value, so any reply without field 1 reads as success.
@@ -321,7 +317,6 @@ public sealed class MatchThreeRoleLevelUpRsp : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int ActivityIdFieldNumber = 2;
   private uint activityId_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -334,7 +329,6 @@ public sealed class MatchThreeRoleLevelUpRsp : pb::IMessage<MatchThreeRoleLevelU
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public const int RoleFieldNumber = 3;
   private global::PrideVan.Proto.MatchThreeRole role_;
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -1,3 +1,6 @@
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 namespace PrideVan.Proto {
 
   /// <summary>

@@ -20,7 +20,7 @@ public sealed class TiledGameMonsterFarmMonsterAbility : pb::IMessage<TiledGameM
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::BH3Reflection.Descriptor.MessageTypes[3724]; }
+      get { return global::PrideVan.Proto.BH3Reflection.Descriptor.MessageTypes[3724]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
