@@ -301,7 +301,8 @@ namespace PrideVan.Proto {
     static BH3Reflection() {
       var assemblyTypes = typeof(BH3Reflection).Assembly.GetTypes();
       var messageTypes = new List<Type>();
-      for (int position = 0; position <= MessagePositions.Keys.Max(); position++) {
+      int lastPosition = MessagePositions.Keys.Max();
+      for (int position = 0; position <= lastPosition; position++) {
         MessagePositions.TryGetValue(position, out var type);
         messageTypes.Add(type);
       }
@@ -343,7 +344,7 @@ namespace PrideVan.Proto {
           valueType = valueType.GetGenericArguments()[0];
         }
         field.Type = FieldType(valueType);
-        if (valueType.IsEnum || typeof(IMessage).IsAssignableFrom(valueType)) {
+        if (field.Type == FieldDescriptorProto.Types.Type.Enum || field.Type == FieldDescriptorProto.Types.Type.Message) {
           field.TypeName = "." + ProtoName(valueType);
         }
         message.Field.Add(field);
